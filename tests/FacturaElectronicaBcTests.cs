@@ -59,6 +59,7 @@ public class FacturaElectronicaBcTests
    [Theory]
    [InlineData("INS", 1, "INS DuplicatePrimaryKey")]
    [InlineData("UPD", 2, "UPD RecordWasDeleted")]
+   [InlineData("DLT", 2, "DLT RecordWasDeleted")]
    [InlineData("DLT", 1, "DLT ")]
    [InlineData("UPD", 1, "UPD ")]
    [InlineData("INS", 2, "INS ")]

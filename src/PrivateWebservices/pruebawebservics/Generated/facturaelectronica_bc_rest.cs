@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            if ( IsUpd( ) )
+            if ( IsUpd( ) || IsDlt( ) )
             {
                GX_msglist.addItem("Record was deleted.", "RecordWasDeleted");
                AnyError = 1;
