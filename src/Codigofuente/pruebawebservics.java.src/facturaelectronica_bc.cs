@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 	{
 		public void ScanKeyStart0173( )
 		{
-	               	pr_default.execute(39, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+			pr_default.execute(39, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
 			RcdFound73 = 0;
 			if ( (pr_default.getStatus(39) != 101) )
 			{
